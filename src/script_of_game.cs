@@ -290,6 +290,12 @@ GraphABC_implementation______.GraphABC_implementation______.InitModuleEntry();
 public static void NoOperation()
 {
 }
+
+public static void Main()
+{
+InitializeRuntime();
+RunGame();
+}
 }
 
 public class GameMarkerAttribute : System.Attribute
