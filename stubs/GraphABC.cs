@@ -24,7 +24,7 @@ OnWindowThread(new System.Windows.Forms.MethodInvoker(()=>GraphABC_implementatio
 }
 
   // The control's handle exists from InitForm on, the form's only once it is shown.
-  public static void OnWindowThread(System.Windows.Forms.MethodInvoker m)
+  internal static void OnWindowThread(System.Windows.Forms.MethodInvoker m)
 {
 GraphABC_implementation______.GraphABC_implementation______.GraphControl.Invoke(m);
 }

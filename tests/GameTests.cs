@@ -31,10 +31,11 @@ while(F.ybot==-1)Thread.Sleep(1);
 Frame();
 }
 
-// Lets the loop run one whole frame, then holds it in that frame's Redraw: the window's thread waits
-// at a gate, so the back buffer holds the finished frame.
+// Lets the loop run one whole frame (the rest of one, when it is not held yet), then holds it in that
+// frame's Redraw: the window's thread waits at a gate, so the back buffer holds the finished frame.
 static void Frame()
 {
+var held=!Gate.WaitOne(0);
 var last=Gate;
 var next=Gate=new ManualResetEvent(false);
 var shut=new ManualResetEvent(false);
@@ -42,8 +43,13 @@ F.fire=-1;
 R.GraphControl.BeginInvoke(new MethodInvoker(()=>{shut.Set();next.WaitOne();}));
 last.Set();
 shut.WaitOne();
-while(F.fire==-1)Thread.Sleep(1);
-while((Game.ThreadState&ThreadState.WaitSleepJoin)==0)Thread.Sleep(1);
+// Held, the loop still waits in the last frame's Redraw until the next frame passes its fire step.
+while(held&&F.fire==-1&&Game.IsAlive)Thread.Sleep(1);
+for(var still=0;still<5&&Game.IsAlive;still++)
+{
+Thread.Sleep(2);
+if((Game.ThreadState&ThreadState.WaitSleepJoin)==0)still=-1;
+}
 }
 
 static void Stop()
