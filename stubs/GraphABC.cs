@@ -31,7 +31,6 @@ GraphABC_implementation______.GraphABC_implementation______.GraphControl.Invoke(
 
   public static void InitGraphABC()
 {
-GraphABC_implementation______.GraphABC_implementation______.NotLockDrawing=true;
 GraphABC_implementation______.GraphABC_implementation______.MainFormThread=new System.Threading.Thread(GraphABC_implementation______.GraphABC_implementation______.InitForm0);
 GraphABC_implementation______.GraphABC_implementation______.MainFormThread.Start();
 while(!GraphABC_implementation______.GraphABC_implementation______.StartIsComplete)System.Threading.Thread.Sleep(10);
@@ -62,7 +61,6 @@ lock(GraphABC_implementation______.GraphABC_implementation______.GraphControl)
 GraphABCHelper.GraphABCHelper._ColorLinePen.Color=color;
 GraphABC_implementation______.GraphABC_implementation______.BitmapGraphics.DrawLine(GraphABCHelper.GraphABCHelper._ColorLinePen,x1,y1,x2,y2);
 }
-if(GraphABC_implementation______.GraphABC_implementation______.NotLockDrawing)Redraw();
 }
 
   public static int ScreenWidth()
@@ -126,7 +124,6 @@ lock(GraphABC_implementation______.GraphABC_implementation______.GraphControl)
 {
 GraphABC_implementation______.GraphABC_implementation______.BitmapGraphics.DrawImage(bmp,x,y,bmp.Width,bmp.Height);
 }
-if(GraphABC_implementation______.GraphABC_implementation______.NotLockDrawing)GraphABC.Redraw();
 }
 }
 
