@@ -208,23 +208,26 @@ ammo=ammo-1;
 // Presses are counted between frames but cleared here, so several presses within one frame still
 // fire only one shot and spend one round.
 FireRequests=0;
-// These edge tests use equality, so they stop movement only when a step lands exactly on the edge.
-// If the window reports 1600 by 872, the start is (800, 436), and steps of 4 reach 0, 1516
-// (1600-84) and 772 (872-100) exactly. Keep PlayerSpeed dividing those numbers.
-if(x==0)
+// A step that reaches or passes an edge is put back on it and stops movement, so a repeated key-down
+// at the edge moves the player no further.
+if(x<=0)
 {
+x=0;
 left=0;
 }
-if(x+84==1600)
+if(x+84>=1600)
 {
+x=1516;
 right=0;
 }
-if(y==0)
+if(y<=0)
 {
+y=0;
 up=0;
 }
-if(y+100==872)
+if(y+100>=872)
 {
+y=772;
 down=0;
 }
 // Nothing ever sets gun back to false, so after pickup the pistol stops being drawn and the armed

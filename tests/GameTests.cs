@@ -137,6 +137,10 @@ G.OnKeyDown(c[0]);
 Frame();
 Frame();
 Assert.Equal(c[2],horizontal?F.x:F.y);
+// A repeated key-down at the edge, as key repeat sends, moves no further.
+G.OnKeyDown(c[0]);
+Frame();
+Assert.Equal(c[2],horizontal?F.x:F.y);
 G.OnKeyUp(c[0]);
 }
 Stop();
