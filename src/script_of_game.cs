@@ -164,10 +164,10 @@ if(hpbot>0)
 {
 // Health drops by 2 on every loop pass while this test holds, so the loss rate follows the frame
 // rate rather than time.
-if((((xbot+20<x)&&(xbot>=x))&&((ybot+40<y)&&(ybot>=y)))
+if((((xbot+20>x)&&(xbot<=x))&&((ybot+40>y)&&(ybot<=y)))
 ||(((xbot-20<x)&&(xbot>=x))&&((ybot-40<y)&&(ybot>=y)))
-||(((xbot-20<x)&&(xbot>=x))&&((ybot+40<y)&&(ybot>=y)))
-||(((xbot+20<x)&&(xbot>=x))&&((ybot-40<y)&&(ybot>=y))))
+||(((xbot-20<x)&&(xbot>=x))&&((ybot+40>y)&&(ybot<=y)))
+||(((xbot+20>x)&&(xbot<=x))&&((ybot-40<y)&&(ybot>=y))))
 hp=hp-2;
 }
 // These are the muzzle coordinates for the current facing. The hit test and the tracer both use

@@ -162,6 +162,16 @@ Frame();
 Frame();
 Assert.Equal(96,F.hp);
 Assert.Equal(F.x,F.xbot);
+// Touching from the left, from above or both hurts as well.
+int[][] sides={new[]{-10,-10},new[]{10,-10},new[]{-10,10}};
+foreach(var s in sides)
+{
+F.xbot=F.x+s[0];
+F.ybot=F.y+s[1];
+F.hp=100;
+Frame();
+Assert.Equal(98,F.hp);
+}
 Stop();
 }
 
