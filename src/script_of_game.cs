@@ -564,14 +564,22 @@ ResizeHelper();
     public static void ResizeHelper()
 {
 // The lock on GraphControl is held while FormGraphics is replaced, and the transform and smoothing
-// mode are copied onto the new Graphics.
+// mode are copied onto the new Graphics. The old one is disposed.
 System.Threading.Monitor.Enter(GraphControl);
+try
+{
+var old=FormGraphics;
 var sm=FormGraphics.SmoothingMode;
 var mat=FormGraphics.Transform;
 FormGraphics=System.Drawing.Graphics.FromHwnd(GraphControl.Handle);
 FormGraphics.Transform=mat;
 FormGraphics.SmoothingMode=sm;
+old.Dispose();
+}
+finally
+{
 System.Threading.Monitor.Exit(GraphControl);
+}
 }
 
     public static void InitModuleEntry()
