@@ -175,7 +175,10 @@ hp=hp-2;
 if(left==1)xb=x+6;
 if(left==0)xb=x+79;
 yb=y+23;
-if(FireRequests>0)fire=1;
+// Presses are counted between frames and taken and cleared here in one step, so several presses
+// within one frame fire only one shot and spend one round, and a press during this frame is kept for
+// the next.
+if(System.Threading.Interlocked.Exchange(ref FireRequests,0)>0)fire=1;
 else fire=0;
 // A shot needs the pistol and at least one round. Each shot costs 10 of the bot's 150, so killing
 // it takes 15 of the 24 rounds.
@@ -205,9 +208,6 @@ damage.Draw(xbot+40,yb);
 }
 ammo=ammo-1;
 }
-// Presses are counted between frames but cleared here, so several presses within one frame still
-// fire only one shot and spend one round.
-FireRequests=0;
 // A step that reaches or passes an edge is put back on it and stops movement, so a repeated key-down
 // at the edge moves the player no further.
 if(x<=0)
