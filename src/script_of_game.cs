@@ -280,10 +280,10 @@ PABCSystem.PABCSystem.IsConsoleApplication=false;
 // The locale entries are added before the module initializers that follow run.
 PABCSystem.PABCSystem.__CONFIG__.Add("locale","ru");
 PABCSystem.PABCSystem.__CONFIG__.Add("full_locale","ru-RU");
-PABCSystem_implementation______.PABCSystem_implementation______.cu();
-PABCExtensions_implementation______.PABCExtensions_implementation______.cw();
-__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.cx();
-GraphABCHelper_implementation______.GraphABCHelper_implementation______.cy();
+PABCSystem_implementation______.PABCSystem_implementation______.InitModuleEntry();
+PABCExtensions_implementation______.PABCExtensions_implementation______.InitModuleEntry();
+__RedirectIOMode_implementation______.__RedirectIOMode_implementation______.InitModuleEntry();
+GraphABCHelper_implementation______.GraphABCHelper_implementation______.InitModuleEntry();
 // The graphics module is initialized last, after the system and helper modules it is called after
 // here.
 GraphABC_implementation______.GraphABC_implementation______.InitModuleEntry();

@@ -29,7 +29,7 @@ namespace PABCSystem_implementation______
 {
 public class PABCSystem_implementation______
 {
-  public static void cu()
+  public static void InitModuleEntry()
 {
 System.Threading.Thread.CurrentThread.CurrentCulture=new System.Globalization.CultureInfo(PABCSystem.PABCSystem.__CONFIG__["full_locale"]);
 }
@@ -40,7 +40,7 @@ namespace PABCExtensions_implementation______
 {
 public class PABCExtensions_implementation______
 {
-  public static void cw()
+  public static void InitModuleEntry()
 {
 }
 }
@@ -50,7 +50,7 @@ namespace __RedirectIOMode_implementation______
 {
 public class __RedirectIOMode_implementation______
 {
-  public static void cx()
+  public static void InitModuleEntry()
 {
 }
 }
@@ -60,7 +60,7 @@ namespace GraphABCHelper_implementation______
 {
 public class GraphABCHelper_implementation______
 {
-  public static void cy()
+  public static void InitModuleEntry()
 {
 }
 }
