@@ -48,21 +48,21 @@ public static bool gun;
 
 public static void KeyDown(int Key)
 {
-if(Key==87)up=1;
-if(Key==65)left=1;
-if(Key==83)down=1;
-if(Key==68)right=1;
-if(Key==9)inventory=1;
-if(Key==75)FireRequests=FireRequests+1;
+if(Key==(int)System.Windows.Forms.Keys.W)up=1;
+if(Key==(int)System.Windows.Forms.Keys.A)left=1;
+if(Key==(int)System.Windows.Forms.Keys.S)down=1;
+if(Key==(int)System.Windows.Forms.Keys.D)right=1;
+if(Key==(int)System.Windows.Forms.Keys.Tab)inventory=1;
+if(Key==(int)System.Windows.Forms.Keys.K)FireRequests=FireRequests+1;
 }
 
     public static void KeyUp(int Key)
 {
-if(Key==87)up=0;
-if(Key==65)left=0;
-if(Key==83)down=0;
-if(Key==68)right=0;
-if(Key==9)inventory=0;
+if(Key==(int)System.Windows.Forms.Keys.W)up=0;
+if(Key==(int)System.Windows.Forms.Keys.A)left=0;
+if(Key==(int)System.Windows.Forms.Keys.S)down=0;
+if(Key==(int)System.Windows.Forms.Keys.D)right=0;
+if(Key==(int)System.Windows.Forms.Keys.Tab)inventory=0;
 }
 
 public static void RunGame()
