@@ -56,7 +56,7 @@ if(Key==(int)System.Windows.Forms.Keys.Tab)inventory=1;
 if(Key==(int)System.Windows.Forms.Keys.K)FireRequests=FireRequests+1;
 }
 
-    public static void KeyUp(int Key)
+public static void KeyUp(int Key)
 {
 if(Key==(int)System.Windows.Forms.Keys.W)up=0;
 if(Key==(int)System.Windows.Forms.Keys.A)left=0;
@@ -320,7 +320,7 @@ Namespace=nameSpace;
 }
 }
 
-namespace GraphABC{using PABCSystem;
+namespace GraphABC{
 #pragma warning disable 1591
 
     public enum FontStyleType { fsNormal, fsBold, fsItalic, fsBoldItalic, fsUnderline, fsBoldUnderline, fsItalicUnderline, fsBoldItalicUnderline };
@@ -429,7 +429,8 @@ public interface IOSystem
   void writeln ();
     
 }
-}namespace GraphABC_implementation______{
+}
+namespace GraphABC_implementation______{
 [ModuleMarker]public class GraphABC_implementation______
 {
   /// <summary>
@@ -543,7 +544,9 @@ public interface IOSystem
   /// <summary>
   /// Внутренняя переменная типа Boolean
   /// </summary>
-  public static bool firstcall = true;public static void ChangeFormTitle(string s)
+  public static bool firstcall = true;
+
+    public static void ChangeFormTitle(string s)
 {
 GraphABC.GraphABC.MainForm().Text=s;
 }
